@@ -1,0 +1,83 @@
+using RemObjects.SDK;
+using RemObjects.SDK.Server;
+using RemObjects.SDK.Types;
+
+namespace ROServerService
+{
+	/// <summary>
+	/// Holds a colour code with its description. Code sorts before Description, so declaration
+	/// order and alphabetical order coincide and both branches are the same.
+	/// </summary>
+	[RemotableAttribute(ActivatorClass = typeof(StockColor_Activator))]
+    [System.Reflection.ObfuscationAttribute(Exclude = true)]
+	public class StockColor: RemObjects.SDK.Types.ComplexType
+	{
+		private string __Code;
+		private string __Description;
+		
+		#region Property Definitions
+		
+		/// <summary>
+		/// Streamed as an ANSI string, so the reader must use ReadAnsiString to match.
+		/// </summary>
+		[StreamAs(StreamingFormat.AnsiString)]
+		public virtual string Code
+		{
+			get { return __Code; }
+			set { __Code = value; TriggerPropertyChanged("Code"); }
+		}
+
+		[StreamAs(StreamingFormat.AnsiString)]
+		public virtual string Description
+		{
+			get { return __Description; }
+			set { __Description = value; TriggerPropertyChanged("Description"); }
+		}
+
+		#endregion
+		#region Serialization
+		
+		public override void ReadComplex(Serializer aSerializer)
+		{
+			if (aSerializer.RecordStrictOrder)
+			{
+				Code = aSerializer.ReadAnsiString("Code");
+                Description = aSerializer.ReadAnsiString("Description");
+			}
+			else
+			{
+                Code = aSerializer.ReadAnsiString("Code");
+                Description = aSerializer.ReadAnsiString("Description");
+			}
+		}
+		
+		public override void WriteComplex(Serializer aSerializer)
+		{
+			if (aSerializer.RecordStrictOrder)
+			{
+				aSerializer.WriteAnsiString("Code", Code);
+                aSerializer.WriteAnsiString("Description", Description);
+			}
+			else
+			{
+                aSerializer.WriteAnsiString("Code", Code);
+                aSerializer.WriteAnsiString("Description", Description);
+			}
+		}
+		
+		#endregion
+	}
+
+	[RemObjects.SDK.ActivatorAttribute()]
+    [System.Reflection.ObfuscationAttribute(ApplyToMembers = false, Exclude = true)]
+	public class StockColor_Activator : RemObjects.SDK.TypeActivator
+	{
+		/// <summary>
+		/// Returns a new empty StockColor for the SDK to fill through ReadComplex.
+		/// </summary>
+		public override object CreateInstance()
+		{
+			return new StockColor();
+		}
+	}
+}
