@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace smartBusiness2Go.Tests
@@ -38,7 +39,7 @@ namespace smartBusiness2Go.Tests
             { UseShellExecute = false };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             process = Process.Start(start);
-            WaitFor(() => { using (new TcpClient("127.0.0.1", Port)) return true; });
+            WaitFor(() => { using (new TcpClient("127.0.0.1", Port)) return File.Exists(Path.Combine(Folder, "smartBusiness2Go.log")); });
         }
 
         public string Folder { get; }
@@ -52,7 +53,8 @@ namespace smartBusiness2Go.Tests
         {
             JObject request = new JObject { ["id"] = "1", ["method"] = "SmartMobile_ROService." + operation, ["params"] = parameters == null ? new JObject() : JObject.FromObject(parameters) };
             HttpResponseMessage response = client.PostAsync(Url("json"), new StringContent(request.ToString(), Encoding.UTF8, "application/json")).Result;
-            return JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            using (JsonTextReader reader = new JsonTextReader(new StringReader(response.Content.ReadAsStringAsync().Result)) { DateParseHandling = DateParseHandling.None })
+                return JObject.Load(reader);
         }
 
         /// <summary>The Result of a call that must succeed.</summary>
