@@ -625,7 +625,7 @@ namespace ROServerService
         }
 
         public virtual SalesSummary[] getSalesSummary(string dbConnection, string Company, string Location, string SearchType, 
-            string SalesPerson, string SalesType, DateTime DateFrom, DateTime DateTo)
+            string SalesPerson, string SalesType, DateTime DateTo, DateTime DateFrom)
         {
             ImplementServices.GetSalesSummaryService service = new ImplementServices.GetSalesSummaryService();
             string encryptedConnection = Crypto.DecryptStringAES(dbConnection, encryptKey);

@@ -177,6 +177,10 @@ namespace smartBusiness2Go.Tests
             Assert.Equal(250, (double)cash[6]["Amount"]);
             Assert.Equal(84, (double)cash[9]["Amount"]);
             Assert.Equal("TRUE", (string)b.LastCall("pfWebLocationSalesDetail")["@vcShowCash"]);
+            Assert.Equal("2026-01-01T00:00:00", (string)b.LastCall("pfWebLocationSalesDetail")["@vcDate"]);
+            Assert.Equal("2026-01-01T00:00:00", (string)b.LastCall("pfWebLocationSalesPaymentSummary")["@vcDate"]);
+            JObject quantity = b.LastCall("pfWebLocationSalesQuantitySummary");
+            Assert.Equal(new[] { "2026-01-01T00:00:00", "2026-01-31T00:00:00" }, new[] { (string)quantity["@vcDtDateFrom"], (string)quantity["@vcDtDateTo"] });
 
             JArray invoice = (JArray)b.Result("getSalesSummary", new { query.dbConnection, query.Company, Location = "HQ", query.SearchType, SalesPerson = "S01", SalesType = "INV", query.DateTo, query.DateFrom });
             Assert.Equal(new[] { "Gross Sales", "Net Sales", "", "Quantity Summary", "Total Sales Quantity" }, invoice.Select(s => (string)s["Item"]));
