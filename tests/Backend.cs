@@ -12,39 +12,31 @@ using Xunit;
 
 namespace smartBusiness2Go.Tests
 {
-    /// <summary>
-    /// The started service with the SQL Server stand-in behind it, answering from tests/fixture.json
-    /// followed by the stand-in's sample fixture, and the encrypted connection string that reaches it.
-    /// </summary>
-    public sealed class Backend : IDisposable
+    /// <summary>The SQL Server stand-in on a port of its own, answering from the given fixture entries.</summary>
+    public sealed class Database : IDisposable
     {
-        private readonly Process database;
+        private readonly Process process;
         private readonly string folder = Path.Combine(Path.GetTempPath(), "sb2go-db-" + Guid.NewGuid().ToString("N"));
 
-        public Backend()
+        public Database(JArray entries)
         {
-            string built = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(folder);
-            JArray entries = JArray.Parse(File.ReadAllText(Path.Combine(built, "fixture.json")));
-            foreach (JToken entry in JArray.Parse(File.ReadAllText(Path.Combine(built, "sample-fixture.json")))) entries.Add(entry);
             File.WriteAllText(Path.Combine(folder, "fixture.json"), entries.ToString());
-            SqlPort = ServiceHost.FreePort();
-            database = Process.Start(new ProcessStartInfo("mono", $"{Path.Combine(built, "SqlServerStandIn.exe")} {SqlPort} {Path.Combine(folder, "fixture.json")} {JournalPath}") { UseShellExecute = false });
-            ServiceHost.WaitFor(() => { using (new TcpClient("127.0.0.1", SqlPort)) return true; });
-            Service = new ServiceHost();
-            Db = Encrypt($"Server=127.0.0.1,{SqlPort};User ID=sa;Password=x;Connect Timeout=5");
+            Port = ServiceHost.FreePort();
+            string standIn = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStandIn.exe");
+            process = Process.Start(new ProcessStartInfo("mono", $"{standIn} {Port} {Path.Combine(folder, "fixture.json")} {JournalPath}") { UseShellExecute = false });
+            ServiceHost.WaitFor(() => { using (new TcpClient("127.0.0.1", Port)) return true; });
+            Db = Encrypt($"Server=127.0.0.1,{Port};User ID=sa;Password=x;Connect Timeout=5");
         }
 
-        public ServiceHost Service { get; }
-        public int SqlPort { get; }
+        public int Port { get; }
+        /// <summary>The encrypted connection string that reaches this stand-in.</summary>
         public string Db { get; }
         private string JournalPath => Path.Combine(folder, "journal.txt");
 
-        public JToken Result(string operation, object parameters) => Service.Result(operation, parameters);
-
         /// <summary>The journal's lines, oldest first.</summary>
         public List<JObject> Journal() =>
-            File.ReadAllLines(JournalPath).Select(l => JObject.Load(new JsonTextReader(new StringReader(l)) { DateParseHandling = DateParseHandling.None })).ToList();
+            !File.Exists(JournalPath) ? new List<JObject>() : File.ReadAllLines(JournalPath).Select(l => JObject.Load(new JsonTextReader(new StringReader(l)) { DateParseHandling = DateParseHandling.None })).ToList();
 
         /// <summary>The parameters of the last call of the procedure (or of a statement holding the text).</summary>
         public JObject LastCall(string procedureOrText) =>
@@ -65,9 +57,39 @@ namespace smartBusiness2Go.Tests
 
         public void Dispose()
         {
-            Service.Dispose();
-            if (!database.HasExited) database.Kill();
+            if (!process.HasExited) process.Kill();
             try { Directory.Delete(folder, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// The started service with the SQL Server stand-in behind it, answering from tests/fixture.json
+    /// followed by the stand-in's sample fixture.
+    /// </summary>
+    public sealed class Backend : IDisposable
+    {
+        public Backend()
+        {
+            string built = AppDomain.CurrentDomain.BaseDirectory;
+            JArray entries = JArray.Parse(File.ReadAllText(Path.Combine(built, "fixture.json")));
+            foreach (JToken entry in JArray.Parse(File.ReadAllText(Path.Combine(built, "sample-fixture.json")))) entries.Add(entry);
+            Database = new Database(entries);
+            Service = new ServiceHost();
+        }
+
+        public Database Database { get; }
+        public ServiceHost Service { get; }
+        public string Db => Database.Db;
+        public int SqlPort => Database.Port;
+
+        public JToken Result(string operation, object parameters) => Service.Result(operation, parameters);
+        public List<JObject> Journal() => Database.Journal();
+        public JObject LastCall(string procedureOrText) => Database.LastCall(procedureOrText);
+
+        public void Dispose()
+        {
+            Service.Dispose();
+            Database.Dispose();
         }
     }
 

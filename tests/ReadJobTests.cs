@@ -19,7 +19,7 @@ namespace smartBusiness2Go.Tests
             Assert.Equal("Connected", (string)b.Result("getAPIConnection", new { dbConnection = b.Db, encrypt = true }));
             Assert.Equal("Connected", (string)b.Result("getAPIConnection", new { dbConnection = $"Server=127.0.0.1,{b.SqlPort};User ID=sa;Password=x", encrypt = false }));
             string closed = $"Server=127.0.0.1,{ServiceHost.FreePort()};User ID=sa;Password=x;Connect Timeout=3";
-            Assert.Contains("SNI", (string)b.Result("getAPIConnection", new { dbConnection = Backend.Encrypt(closed), encrypt = true }));
+            Assert.Contains("SNI", (string)b.Result("getAPIConnection", new { dbConnection = Database.Encrypt(closed), encrypt = true }));
         }
 
         [Fact]

@@ -49,6 +49,9 @@ namespace SqlServerStandIn
                 case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: // INTN BITN FLTN MONEYN DATETIMN GUID
                     info.Length = Byte();
                     break;
+                case 0x2A: // DATETIME2N: scale
+                    info.Scale = Byte();
+                    break;
                 case 0x6A: case 0x6C: // DECIMALN NUMERICN: length, precision, scale
                     info.Length = Byte();
                     Byte();
@@ -111,6 +114,13 @@ namespace SqlServerStandIn
                 case 0x6F:
                     DateTime date = SqlEpoch.AddDays(Int()).AddTicks((long)(uint)Int() * 100000 / 3);
                     return date.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+                case 0x2A: // time in units of 10^-scale seconds, then days since 0001-01-01
+                    byte[] time = new byte[8];
+                    Array.Copy(Bytes(length - 3), time, length - 3);
+                    byte[] days = new byte[4];
+                    Array.Copy(Bytes(3), days, 3);
+                    DateTime date2 = DateTime.MinValue.AddDays(BitConverter.ToInt32(days, 0)).AddTicks(BitConverter.ToInt64(time, 0) * (long)Math.Pow(10, 7 - info.Scale));
+                    return date2.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
                 case 0x6A: case 0x6C:
                     bool positive = Byte() == 1;
                     byte[] magnitude = new byte[16];
