@@ -23,22 +23,25 @@ namespace smartBusiness2Go.Tests
         public ServiceHost() : this(FreePort()) { }
 
         /// <param name="port">The Port of roSetting.xml; 0 leaves roSetting.xml out.</param>
-        internal ServiceHost(int port, string smartApi = "http://127.0.0.1:1/")
+        /// <param name="start">False prepares the folder only.</param>
+        internal ServiceHost(int port, string smartApi = "http://127.0.0.1:1/", bool start = true)
         {
             Folder = Path.Combine(Path.GetTempPath(), "sb2go-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Folder, "update"));
             string built = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string file in Directory.GetFiles(built))
-                if (file.EndsWith(".dll") || Path.GetFileName(file).StartsWith("smartBusiness2Go.exe"))
+                if (file.EndsWith(".dll") || Path.GetFileName(file).StartsWith("smartBusiness2Go.exe") || Path.GetFileName(file) == "AutoUpdate.exe")
                     File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)));
             Port = port == 0 ? 8099 : port;
             if (port != 0)
                 File.WriteAllText(SettingPath, $"<Server Port=\"{port}\" SmartAPI=\"{smartApi}\" />");
-            ProcessStartInfo start = new ProcessStartInfo("mono-service",
+            if (!start) return;
+            ProcessStartInfo service = new ProcessStartInfo("mono-service",
                 $"--debug -d:{Folder} -l:{Path.Combine(Folder, "service.lock")} {Path.Combine(Folder, "smartBusiness2Go.exe")}")
             { UseShellExecute = false };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            process = Process.Start(start);
+            service.EnvironmentVariables["MONO_IOMAP"] = "all";
+            service.EnvironmentVariables["MONO_MANAGED_WATCHER"] = "1";
+            process = Process.Start(service);
             WaitFor(() => { using (new TcpClient("127.0.0.1", Port)) return File.Exists(Path.Combine(Folder, "smartBusiness2Go.log")); });
         }
 
@@ -68,7 +71,7 @@ namespace smartBusiness2Go.Tests
         /// <summary>Sends SIGTERM, as stopping the service does, and waits for the process to end.</summary>
         public void Stop()
         {
-            if (process.HasExited) return;
+            if (process == null || process.HasExited) return;
             Process.Start("kill", "-TERM " + process.Id).WaitForExit();
             if (!process.WaitForExit(20000)) process.Kill();
         }
