@@ -2186,7 +2186,12 @@ namespace ROServerService
 
         public virtual string getQuoPdf(string dbConnection, string Company, string Branch, string User, string DocumentNo, string DocumentType)
         {
-            return "";
+            QuotationMaster header = Array.Find(getQuoMasterList(dbConnection, Company, User, "", DateTime.MinValue, DateTime.MinValue, "", "", "", 0, DocumentType, DocumentNo),
+                master => master.DocNo == DocumentNo);
+            if (header == null)
+                return "";
+            QuotationDetail[] lines = getQuoDetailList(dbConnection, Company, User, DocumentNo, DocumentType);
+            return new ImplementServices.GetQuoPdfService().DoService(header, lines, DocumentType);
         }
 
         public virtual Term[] getTerm(string dbConnection)

@@ -142,6 +142,21 @@ namespace smartBusiness2Go.Tests
         }
 
         [Fact]
+        public void DocumentPdf_FromMasterAndDetail_UnknownDocumentEmpty()
+        {
+            var query = new { dbConnection = b.Db, Company = "A", Branch = "HQ", User = "u", DocumentNo = "DOC-0001", DocumentType = "SO" };
+            string pdf = (string)b.Result("getQuoPdf", query);
+            Assert.StartsWith("data:application/pdf;base64,", pdf);
+            string text = System.Text.Encoding.GetEncoding(1252).GetString(Convert.FromBase64String(pdf.Substring("data:application/pdf;base64,".Length)));
+            Assert.StartsWith("%PDF", text);
+            Assert.Contains("(SO DOC-0001)", text);
+            Assert.Contains("(STK001)", text);
+            Assert.Contains("(Bill Total: 39.75)", text);
+            Assert.Equal("DOC-0001", (string)b.LastCall("pfWebSODetailList")["@vcDocNo"]);
+            Assert.Equal("", (string)b.Result("getQuoPdf", new { query.dbConnection, query.Company, query.Branch, query.User, DocumentNo = "NONE", query.DocumentType }));
+        }
+
+        [Fact]
         public void SalesAndAccounts()
         {
             JArray byDate = (JArray)b.Result("getLocationSalesByDate", new { dateFrom = "2026-12-01T10:30:00", dateTo = "2026-12-31T00:00:00", dbConnection = b.Db, company = "A",
