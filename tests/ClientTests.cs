@@ -66,7 +66,8 @@ namespace smartBusiness2Go.Tests
             SmartMobile_ROService_Proxy proxy = new SmartMobile_ROService_Proxy(new JsonMessage(), new IpHttpClientChannel { TargetUrl = b.Service.Url("json") }, "NoSuchService");
             Assert.Contains("Unknown service NoSuchService", Assert.Throws<ServerException>(() => proxy.Sum(1, 2)).Message);
             string closed = Database.Encrypt($"Server=127.0.0.1,{ServiceHost.FreePort()};User ID=sa;Password=x;Connect Timeout=2");
-            ServerException error = Assert.Throws<ServerException>(() => CoSmartMobile_ROService.Create(b.Service.Url("bin")).getTerm(closed));
+            ISmartMobile_ROService service = CoSmartMobile_ROService.Create(new BinMessage(), new IpHttpClientChannel { TargetUrl = b.Service.Url("bin") });
+            ServerException error = Assert.Throws<ServerException>(() => service.getTerm(closed));
             Assert.Equal("SqlException", error.ServerExceptionClass);
         }
 
