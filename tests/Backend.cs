@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -36,7 +35,7 @@ namespace smartBusiness2Go.Tests
 
         /// <summary>The journal's lines, oldest first.</summary>
         public List<JObject> Journal() =>
-            !File.Exists(JournalPath) ? new List<JObject>() : File.ReadAllLines(JournalPath).Select(l => JObject.Load(new JsonTextReader(new StringReader(l)) { DateParseHandling = DateParseHandling.None })).ToList();
+            !File.Exists(JournalPath) ? new List<JObject>() : File.ReadAllLines(JournalPath).Select(ServiceHost.Parse).ToList();
 
         /// <summary>The parameters of the last call of the procedure (or of a statement holding the text).</summary>
         public JObject LastCall(string procedureOrText) =>

@@ -56,7 +56,13 @@ namespace smartBusiness2Go.Tests
         {
             JObject request = new JObject { ["id"] = "1", ["method"] = "SmartMobile_ROService." + operation, ["params"] = parameters == null ? new JObject() : JObject.FromObject(parameters) };
             HttpResponseMessage response = client.PostAsync(Url("json"), new StringContent(request.ToString(), Encoding.UTF8, "application/json")).Result;
-            using (JsonTextReader reader = new JsonTextReader(new StringReader(response.Content.ReadAsStringAsync().Result)) { DateParseHandling = DateParseHandling.None })
+            return Parse(response.Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>A JSON object whose dates stay the strings they were sent as.</summary>
+        public static JObject Parse(string json)
+        {
+            using (JsonTextReader reader = new JsonTextReader(new StringReader(json)) { DateParseHandling = DateParseHandling.None })
                 return JObject.Load(reader);
         }
 

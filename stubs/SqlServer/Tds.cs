@@ -21,7 +21,8 @@ namespace SqlServerStandIn
     /// <summary>Reads a request's payload: the little-endian integers, strings and typed values of TDS.</summary>
     public class TdsReader
     {
-        private static readonly DateTime SqlEpoch = new DateTime(1900, 1, 1);
+        /// <summary>Day 0 of DATETIME values.</summary>
+        internal static readonly DateTime SqlEpoch = new DateTime(1900, 1, 1);
         private readonly byte[] data;
         private int position;
 
@@ -150,7 +151,6 @@ namespace SqlServerStandIn
     /// <summary>Writes the tokens of an answer.</summary>
     public class TdsWriter
     {
-        private static readonly DateTime SqlEpoch = new DateTime(1900, 1, 1);
         private readonly MemoryStream buffer = new MemoryStream();
 
         public byte[] ToArray() => buffer.ToArray();
@@ -252,7 +252,7 @@ namespace SqlServerStandIn
                 case "datetime":
                     DateTime date = DateTime.Parse((string)value, CultureInfo.InvariantCulture);
                     Byte(8);
-                    Int((date.Date - SqlEpoch).Days);
+                    Int((date.Date - TdsReader.SqlEpoch).Days);
                     Int((int)Math.Round(date.TimeOfDay.Ticks * 3 / 100000.0));
                     break;
                 case "decimal":
