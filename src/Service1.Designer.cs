@@ -22,6 +22,8 @@ namespace ROServerService
         BinMessage message;
         JsonMessage jsonMessage;
         private string logFilePath = "";
+        private FileSystemWatcher fileSystemWatcher;
+        private Process autoUpdate;
 
         /// <summary> 
         /// Required designer variable.
@@ -173,8 +175,8 @@ namespace ROServerService
                         if (!string.IsNullOrEmpty(results.UpdateFileLocation))
                         {
                             writeLog("New Update found, download " + results.UpdateFileLocation);
-                            WebClient webClient = new WebClient();
-                            webClient.DownloadFile(new Uri(results.UpdateFileLocation), packageFolder + "smartBusiness2Go.smartUpdate");
+                            using (WebClient webClient = new WebClient())
+                                webClient.DownloadFile(new Uri(results.UpdateFileLocation), packageFolder + "smartBusiness2Go.smartUpdate");
                             fileDownloadCompleted();
                         }
                     }
@@ -235,8 +237,9 @@ namespace ROServerService
                 timer.Stop();
                 timer.Dispose();
                 timer = null;
+                fileSystemWatcher.Dispose();
             }
-            catch (System.InvalidCastException ex)
+            catch (Exception ex)
             {
                 writeLog(ex.Message);
             }
@@ -277,7 +280,7 @@ namespace ROServerService
         private void IntializeFileSystemWatcher()
         {
             string filter = "smartBusiness2Go.exe";
-            FileSystemWatcher fileSystemWatcher = new FileSystemWatcher(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "\\update", filter);
+            fileSystemWatcher = new FileSystemWatcher(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "\\update", filter);
             // Associate an Event Handler to the watcher
             fileSystemWatcher.Created += new FileSystemEventHandler(NewExecutable);
             fileSystemWatcher.Changed += new FileSystemEventHandler(NewExecutable);
@@ -286,10 +289,11 @@ namespace ROServerService
 
         private void NewExecutable(object source, FileSystemEventArgs e)
         {
+            if (autoUpdate != null && !autoUpdate.HasExited) return;
             string folder =  Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
             writeLog("Launching "+ folder + "\\AutoUpdate.exe");
-            Process p = new Process { StartInfo = { FileName = folder + "\\AutoUpdate.exe", Arguments = folder, Verb = "runas" }};
-            p.Start();
+            autoUpdate = new Process { StartInfo = { FileName = folder + "\\AutoUpdate.exe", Arguments = folder, Verb = "runas" }};
+            autoUpdate.Start();
 
         }
 

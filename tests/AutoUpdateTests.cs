@@ -11,7 +11,7 @@ namespace smartBusiness2Go.Tests
 {
     /// <summary>
     /// The 15-minute report, run at once: checkNewROVersion on a service started through its own OnStart,
-    /// in an AppDomain that has run the service exe so that the exe is its entry assembly.
+    /// in an AppDomain that has run the service exe so that the exe is its entry assembly; then its OnStop.
     /// </summary>
     public class AutoUpdateTests
     {
@@ -29,8 +29,16 @@ namespace smartBusiness2Go.Tests
             typeof(Service1).GetMethod("OnStop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(started, null);
         }
 
-        /// <summary>Starts the service of the folder, reports once, waits for the condition, then stops it.</summary>
-        private static void ReportOnce(ServiceHost host, Func<bool> until)
+        /// <summary>The watcher's Created and Changed events for one new exe, one right after the other.</summary>
+        private static void ExecutableArrivesTwice()
+        {
+            MethodInfo newExecutable = typeof(Service1).GetMethod("NewExecutable", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (WatcherChangeTypes change in new[] { WatcherChangeTypes.Created, WatcherChangeTypes.Changed })
+                newExecutable.Invoke(started, new object[] { null, new FileSystemEventArgs(change, "update", "smartBusiness2Go.exe") });
+        }
+
+        /// <summary>Starts the service of the folder, reports once, waits for the condition, runs then, then stops it.</summary>
+        private static void ReportOnce(ServiceHost host, Func<bool> until, CrossAppDomainDelegate then = null)
         {
             AppDomain domain = AppDomain.CreateDomain("service", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ShadowCopyFiles = "false" });
             try
@@ -38,6 +46,7 @@ namespace smartBusiness2Go.Tests
                 domain.ExecuteAssembly(Path.Combine(host.Folder, "smartBusiness2Go.exe"));
                 domain.DoCallBack(StartAndCheck);
                 ServiceHost.WaitFor(until);
+                if (then != null) domain.DoCallBack(then);
                 domain.DoCallBack(Stop);
             }
             finally
@@ -106,6 +115,27 @@ namespace smartBusiness2Go.Tests
             {
                 ReportOnce(host, () => File.Exists(Path.Combine(host.Folder, "smartBusiness2Go.log")));
                 Assert.Contains("Error :", host.Log);
+            }
+        }
+
+        [Fact]
+        public void TwoWatcherEventsForOneExecutableLaunchOneAutoUpdate()
+        {
+            using (ServiceHost host = new ServiceHost(ServiceHost.FreePort(), start: false))
+            {
+                ReportOnce(host, () => host.Log.Contains("Error :"), ExecutableArrivesTwice);
+                Assert.Single(host.Log.Split('\n').Where(line => line.Contains("Launching")));
+            }
+        }
+
+        [Fact]
+        public void StopAfterFailedStartIsLogged()
+        {
+            using (ServiceHost host = new ServiceHost(ServiceHost.FreePort(), start: false))
+            {
+                File.WriteAllText(host.SettingPath, "<Server />");
+                ReportOnce(host, () => host.Log.Contains("Error :"));
+                Assert.Contains("Stop Server", host.Log);
             }
         }
     }
