@@ -559,7 +559,7 @@ namespace ROServerService
                                 stockData.POQty = Convert.ToDouble(dataRow["POQty"].ToString());
                             }
                             string columnName = "CostReference";
-                            stockData.ReferenceCost = (dataRow.Table.Columns.Contains(columnName) ? Convert.ToDouble(dataRow[columnName]) : 0);
+                            stockData.ReferenceCost = (dataRow.Table.Columns.Contains(columnName) && dataRow[columnName].ToString() != "" ? Convert.ToDouble(dataRow[columnName]) : 0);
                         }
                     }
                     con.Close();
@@ -1414,6 +1414,7 @@ namespace ROServerService
                         command.Parameters.AddWithValue("@vcStockID", StockID);
                         command.Parameters.AddWithValue("@vcUOM", StockUOM);
                         command.Parameters.AddWithValue("@vcCustomerID", CustomerID);
+                        command.Parameters.AddWithValue("@iStartIndex", StartIndex);
                         adapter.SelectCommand = command;
                         adapter.Fill(dataSet, "resultList");
 
@@ -2403,7 +2404,7 @@ namespace ROServerService
                             stockData.GST = dataRow["GST"].ToString();
 
                             stockData.Qty = Convert.ToDecimal(dataRow["Qty"].ToString());
-                            stockData.ItemUnitPrice = Convert.ToDecimal(dataRow["ItemGrossTotal"].ToString());
+                            stockData.ItemUnitPrice = Convert.ToDecimal(dataRow["ItemUnitPrice"].ToString());
                             stockData.ItemGrossTotal = Convert.ToDecimal(dataRow["ItemGrossTotal"].ToString());
                             stockData.ItemDiscountPercent = Convert.ToDecimal(dataRow["ItemDiscountPercent"].ToString());
                             stockData.ItemDiscountAmount = Convert.ToDecimal(dataRow["ItemDiscountAmount"].ToString());
@@ -2458,8 +2459,8 @@ namespace ROServerService
                                 DocumentData.billAddress2,  //@BillAddress2
                                 DocumentData.billAddress3,  //@BillAddress3
                                 DocumentData.billAddress4,  //@BillAddress4
-                                DocumentData.billAttn,  //@BillAttn
                                 DocumentData.billEmail,  //@BillEmail
+                                DocumentData.billAttn,  //@BillAttn
                                 DocumentData.billPhone,  //@BillPhone
                                 DocumentData.totalAmount,  //@TotalAmount
                                 DocumentData.discAmount,  //@DiscAmount
@@ -2479,8 +2480,8 @@ namespace ROServerService
                 dtDetail.Rows.Add(new Object[] {
                             DocumentNo, //@DocumentNo
                             detailData.id,//@Id
-                            detailData.stockCode,//@StockCode
                             detailData.uom,//@Uom
+                            detailData.stockCode,//@StockCode
                             detailData.description,//@Description
                             detailData.gst,//@GST
                             detailData.qty,//@Qty

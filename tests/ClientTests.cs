@@ -30,7 +30,7 @@ namespace smartBusiness2Go.Tests
             Assert.Equal("1", service.postDocument(b.Db, "A", "HQ", "u", header, "QUO").status);
             var call = b.LastCall("pfWebPostQuotation");
             Assert.Equal("BIN-1", (string)call["@tvHeader"][0][2]);
-            Assert.Equal(new[] { "BIN-1", "1", "STK001", "PCS" }, call["@tvDetail"][0].Take(4).Select(v => (string)v));
+            Assert.Equal(new[] { "BIN-1", "1", "PCS", "STK001" }, call["@tvDetail"][0].Take(4).Select(v => (string)v));
 
             CompanyBranchAccess[] access = { new CompanyBranchAccess { User = "u8", Type = "C", CompanyCode = "A", LocationCode = "" },
                                              new CompanyBranchAccess { User = "u8", Type = "B", CompanyCode = "A", LocationCode = "WH" } };

@@ -70,7 +70,7 @@ namespace smartBusiness2Go.Tests
             Assert.Equal(2, (long)b.Result("getStockListByBatch", new { SearchValue = "", dbConnection = b.Db, Company = "A", User = "u", StartIndex = 0L })[1]["Index"]);
             JToken found = b.Result("getStockByCodeDescBarCode", new { dbConnection = b.Db, Company = "A", Branch = "HQ", User = "u", SearchValue = "9555" })[0];
             Assert.Equal("STK001", (string)found["StockID"]);
-            Assert.Equal(13.25m, (decimal)found["ItemTotalPrice"]);
+            Assert.Equal(new[] { 12.50m, 25.00m, 26.50m }, new[] { (decimal)found["ItemUnitPrice"], (decimal)found["ItemGrossTotal"], (decimal)found["ItemTotalPrice"] });
             Assert.Equal("data:image/png;base64,iVBORw0KGgo=", (string)found["StockImage"]);
             JToken shown = b.Result("getStockCategoryStockList", new { dbConnection = b.Db, Company = "A", Branch = "HQ", User = "u", CustomerCode = "C001", CategoryCode = "WID",
                 SubCategoryCode = "", Color = (string)null, Size = "M", PriceFrom = 1.5, PriceTo = 99.0, FavouriteItem = "N", SortBy = "0", SearchValue = "", StartIndex = 0L })[0];
@@ -84,6 +84,8 @@ namespace smartBusiness2Go.Tests
             Assert.Equal("iVBORw0KGgo=", (string)detail["StockImage"]);
             Assert.Equal(8.1, (double)detail["ReferenceCost"]);
             Assert.Equal(0, (double)detail["Price4"]);
+            JToken noCost = b.Result("getStockDetail", new { CompanyID = "A", StockID = "NOCOST", UOMID = "PCS", dbConnection = b.Db });
+            Assert.Equal(new[] { 0, 8.2 }, new[] { (double)noCost["ReferenceCost"], (double)noCost["Cost"] });
             Assert.Equal(12, (double)b.Result("getStockLocationBalance", new { StockID = "STK001", UOM = "PCS", Company = "A", dbConnection = b.Db, User = "u" })[1]["BalanceQty"]);
             Assert.Equal("WID-S", (string)b.Result("getStockCategory", new { dbConnection = b.Db, Company = "A", Branch = "HQ", User = "u", StartIndex = 0 })[0]["SubCategoryCode"]);
             Assert.Equal("Large", (string)b.Result("getStockSize", new { dbConnection = b.Db })[1]["Description"]);

@@ -100,9 +100,10 @@ namespace smartBusiness2Go.Tests
             Assert.Equal(28, headerRow.Count);
             Assert.Equal(new[] { "C001", "NEW-" + type, "2026-12-01T00:00:00" }, new[] { (string)headerRow[0], (string)headerRow[2], (string)headerRow[3] });
             Assert.Equal(39.75m, (decimal)headerRow[25]);
+            Assert.Equal(new[] { "pay@acme.test", "Accounts" }, new[] { (string)headerRow[17], (string)headerRow[18] }); // billEmail, billAttn as declared
             JArray details = (JArray)call["@tvDetail"];
             Assert.Equal(2, details.Count);
-            Assert.Equal(new[] { "NEW-" + type, "1", "STK001", "PCS" }, details[1].Take(4).Select(v => (string)v));
+            Assert.Equal(new[] { "NEW-" + type, "1", "PCS", "STK001" }, details[1].Take(4).Select(v => (string)v)); // uom, stockCode as declared
             Assert.Equal(3m, (decimal)details[1][6]);
         }
 
