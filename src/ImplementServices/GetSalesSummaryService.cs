@@ -61,23 +61,23 @@ namespace ROServerService.ImplementServices
                         {
                             if (SalesType.ToUpper() == "CASH")
                             {
-                                SalesSummary andoinfo = new SalesSummary();
-                                andoinfo.Item = dc.ColumnName;
+                                SalesSummary columnInfo = new SalesSummary();
+                                columnInfo.Item = dc.ColumnName;
                                 if (!dr.IsNull(dc.ColumnName))
                                 {
-                                    andoinfo.Amount = Convert.ToDouble(dr[dc.ColumnName].ToString());
+                                    columnInfo.Amount = Convert.ToDouble(dr[dc.ColumnName].ToString());
                                 }
-                                summaryList.Add(andoinfo);
+                                summaryList.Add(columnInfo);
                             }
                             else if (!dc.ColumnName.Contains("Dep"))
                             {
-                                SalesSummary andoinfo = new SalesSummary();
-                                andoinfo.Item = dc.ColumnName;
+                                SalesSummary columnInfo = new SalesSummary();
+                                columnInfo.Item = dc.ColumnName;
                                 if (!dr.IsNull(dc.ColumnName))
                                 {
-                                    andoinfo.Amount = Convert.ToDouble(dr[dc.ColumnName].ToString());
+                                    columnInfo.Amount = Convert.ToDouble(dr[dc.ColumnName].ToString());
                                 }
-                                summaryList.Add(andoinfo);
+                                summaryList.Add(columnInfo);
                             }
                         }
                     }
@@ -85,13 +85,13 @@ namespace ROServerService.ImplementServices
                     //Payment Type for cash
                     if (SalesType.ToUpper() == "CASH")
                     {
-                        SalesSummary andoinfo = new SalesSummary();
-                        andoinfo.Item = "";
-                        summaryList.Add(andoinfo);
+                        SalesSummary paymentSpace = new SalesSummary();
+                        paymentSpace.Item = "";
+                        summaryList.Add(paymentSpace);
 
-                        SalesSummary andoinfo1 = new SalesSummary();
-                        andoinfo1.Item = "Payment Summary";
-                        summaryList.Add(andoinfo1);
+                        SalesSummary paymentHeading = new SalesSummary();
+                        paymentHeading.Item = "Payment Summary";
+                        summaryList.Add(paymentHeading);
 
                         using (SqlCommand getSales = new SqlCommand("pfWebLocationSalesPaymentSummary", conn))
                         {
@@ -122,14 +122,14 @@ namespace ROServerService.ImplementServices
                     }
 
                     //leave space
-                    SalesSummary andoinfo2 = new SalesSummary();
-                    andoinfo2.Item = "";
-                    summaryList.Add(andoinfo2);
+                    SalesSummary quantitySpace = new SalesSummary();
+                    quantitySpace.Item = "";
+                    summaryList.Add(quantitySpace);
 
                     //Quantity Transacted Summary
-                    SalesSummary andoinfo3 = new SalesSummary();
-                    andoinfo3.Item = "Quantity Summary";
-                    summaryList.Add(andoinfo3);
+                    SalesSummary quantityHeading = new SalesSummary();
+                    quantityHeading.Item = "Quantity Summary";
+                    summaryList.Add(quantityHeading);
 
                     using (SqlCommand getSales = new SqlCommand("pfWebLocationSalesQuantitySummary", conn))
                     {
