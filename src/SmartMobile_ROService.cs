@@ -295,17 +295,17 @@ namespace ROServerService
         {
 
             SqlDataAdapter adapter = new SqlDataAdapter();
-            DataSet dataSet2 = new DataSet();
+            DataSet dataSet = new DataSet();
             List<LocationSales> locationSalesList = new List<LocationSales>();
             dbConnection = Crypto.DecryptStringAES(dbConnection, encryptKey);
-            using (SqlConnection connection2 = new SqlConnection(dbConnection))
+            using (SqlConnection con = new SqlConnection(dbConnection))
             {
-                connection2.ConnectionString = dbConnection;
+                con.ConnectionString = dbConnection;
 
-                connection2.Open();
+                con.Open();
                 try
                 {
-                    using (SqlCommand command = new SqlCommand("pfWebLocationSales", connection2))
+                    using (SqlCommand command = new SqlCommand("pfWebLocationSales", con))
                     {
                         command.CommandType = CommandType.StoredProcedure;
                         command.Parameters.AddWithValue("@vcCompany", company);
@@ -319,8 +319,8 @@ namespace ROServerService
                         command.Parameters.AddWithValue("@vcSalesPerson", SalesPerson);
 
                         adapter.SelectCommand = command;
-                        adapter.Fill(dataSet2, "LocationSales");
-                        foreach (DataRow dataRow in dataSet2.Tables["LocationSales"].Rows)
+                        adapter.Fill(dataSet, "LocationSales");
+                        foreach (DataRow dataRow in dataSet.Tables["LocationSales"].Rows)
                         {
                             LocationSales locationSales = new LocationSales();
                             if (!dataRow.IsNull("Amount"))
@@ -334,7 +334,7 @@ namespace ROServerService
                         }
                        
                     }
-                    connection2.Close();
+                    con.Close();
                 }
                 catch (SqlException)
                 {
@@ -628,8 +628,8 @@ namespace ROServerService
             string SalesPerson, string SalesType, DateTime DateTo, DateTime DateFrom)
         {
             ImplementServices.GetSalesSummaryService service = new ImplementServices.GetSalesSummaryService();
-            string encryptedConnection = Crypto.DecryptStringAES(dbConnection, encryptKey);
-            return service.DoService(encryptedConnection,Company, Location, SearchType, SalesPerson, SalesType, DateFrom, DateTo);
+            string decryptedConnection = Crypto.DecryptStringAES(dbConnection, encryptKey);
+            return service.DoService(decryptedConnection,Company, Location, SearchType, SalesPerson, SalesType, DateFrom, DateTo);
         }
 
         public virtual GLAccount[] getBankCashAccount(string dbConnection, string Company)
@@ -1060,10 +1060,10 @@ namespace ROServerService
 
                         SQL = SQL + " Insert into AcWebUserParameter (AcUserID, ParamType, AcCompanyID, AcLocationID) " +
                             " Values( @vcUser" + rowNo + ",@vcType" + rowNo + ",@vcCompany" + rowNo + ",@vcLocation" + rowNo + ")";
-                        insertParameters.Add(new SqlParameter("@vcUser" + rowNo, (object)userCode ?? ""));
-                        insertParameters.Add(new SqlParameter("@vcType" + rowNo, (object)StrType));
-                        insertParameters.Add(new SqlParameter("@vcCompany" + rowNo, (object)userCompanyBranch.CompanyCode ?? ""));
-                        insertParameters.Add(new SqlParameter("@vcLocation" + rowNo, (object)userCompanyBranch.LocationCode ?? ""));
+                        insertParameters.Add(new SqlParameter("@vcUser" + rowNo, userCode ?? ""));
+                        insertParameters.Add(new SqlParameter("@vcType" + rowNo, StrType));
+                        insertParameters.Add(new SqlParameter("@vcCompany" + rowNo, userCompanyBranch.CompanyCode ?? ""));
+                        insertParameters.Add(new SqlParameter("@vcLocation" + rowNo, userCompanyBranch.LocationCode ?? ""));
                         rowNo++;
                     }
                     using (SqlCommand command = new SqlCommand(SQL, connection))
@@ -1203,16 +1203,16 @@ namespace ROServerService
         {
 
             SqlDataAdapter adapter = new SqlDataAdapter();
-            DataSet dataSet2 = new DataSet();
+            DataSet dataSet = new DataSet();
             List<LocationSalesDetail> locationSalesDetailList = new List<LocationSalesDetail>();
             dbConnection = Crypto.DecryptStringAES(dbConnection, encryptKey);
-            using (SqlConnection connection2 = new SqlConnection(dbConnection))
+            using (SqlConnection con = new SqlConnection(dbConnection))
             {
-                connection2.ConnectionString = dbConnection;
-                connection2.Open();
+                con.ConnectionString = dbConnection;
+                con.Open();
                 try
                 {
-                    using (SqlCommand command = new SqlCommand("pfWebLocationSalesDetailDaily", connection2))
+                    using (SqlCommand command = new SqlCommand("pfWebLocationSalesDetailDaily", con))
                     {
                         command.CommandType = CommandType.StoredProcedure;
                         command.Parameters.AddWithValue("@vcCompany", Company);
@@ -1226,8 +1226,8 @@ namespace ROServerService
                         command.Parameters.AddWithValue("@vcDtDateTo", DateTo);
 
                         adapter.SelectCommand = command;
-                        adapter.Fill(dataSet2, "LocationSales");
-                        foreach (DataRow dataRow in dataSet2.Tables["LocationSales"].Rows)
+                        adapter.Fill(dataSet, "LocationSales");
+                        foreach (DataRow dataRow in dataSet.Tables["LocationSales"].Rows)
                         {
                             LocationSalesDetail locationSalesDetailData = new LocationSalesDetail();
                             if (!dataRow.IsNull("Amount"))
@@ -1239,7 +1239,7 @@ namespace ROServerService
                         }
 
                     }
-                    connection2.Close();
+                    con.Close();
                 }
                 catch (SqlException)
                 {
@@ -1455,12 +1455,12 @@ namespace ROServerService
 
                     if (node == null)
                     {
-                        System.Xml.XmlNode node1 = xmldoc.SelectSingleNode("//Server");
-                        System.Xml.XmlAttribute attr1 = xmldoc.CreateAttribute("ROID");
-                        attr1.Value = System.Guid.NewGuid().ToString();
-                        node1.Attributes.Append(attr1);
+                        System.Xml.XmlNode serverNode = xmldoc.SelectSingleNode("//Server");
+                        System.Xml.XmlAttribute newAttr = xmldoc.CreateAttribute("ROID");
+                        newAttr.Value = System.Guid.NewGuid().ToString();
+                        serverNode.Attributes.Append(newAttr);
                         xmldoc.Save(fileInfo.FullName);
-                        serverId = attr1.Value;
+                        serverId = newAttr.Value;
                     }
                     else
                     {
@@ -1514,7 +1514,7 @@ namespace ROServerService
                                             " and AcCompanyID = 'DBVERSION' " +
                                             " and AcLocationID = 'DBVERSION' ";
                                 cmd.Parameters.Clear();
-                                cmd.Parameters.AddWithValue("@vcParamValue", (object)UpdateVersion ?? "");
+                                cmd.Parameters.AddWithValue("@vcParamValue", UpdateVersion ?? "");
                                 cmd.CommandText = sSQL;
                                 cmd.ExecuteNonQuery();
 
@@ -1535,7 +1535,7 @@ namespace ROServerService
                             sSQL = " Insert into AcWebUserParameter(AcUserID, ParamType, AcCompanyID, AcLocationID, ParamValue) " +
                                     " Values('DBVERSION', 'DBVERSION', 'DBVERSION', 'DBVERSION', @vcParamValue)";
                             cmd.Parameters.Clear();
-                            cmd.Parameters.AddWithValue("@vcParamValue", (object)UpdateVersion ?? "");
+                            cmd.Parameters.AddWithValue("@vcParamValue", UpdateVersion ?? "");
                             cmd.CommandText = sSQL;
                             cmd.ExecuteNonQuery();
                             success = "S" + UpdateVersion;
@@ -1546,7 +1546,7 @@ namespace ROServerService
             }
             catch (Exception ex)
             {
-                return success = "F" + ex.Message;
+                return "F" + ex.Message;
             }
             return success;
         }
@@ -1578,9 +1578,9 @@ namespace ROServerService
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                return success = "F" + ex1.Message;
+                return "F" + ex.Message;
             }
             return success;
         }
