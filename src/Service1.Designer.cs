@@ -78,7 +78,6 @@ namespace ROServerService
         /// </summary>
         static void Main()
         {
-            Service1 service1 = new Service1();
             ServiceBase.Run(new ServiceBase[] { new Service1() });
         }
 
